@@ -13,7 +13,7 @@ public class LibraryTests
         await library.ScanAsync([media.Library, media.Missing]);
 
         Assert.Equal((1, 1, 1), (library.Count(MediaKind.Video), library.Count(MediaKind.Audio), library.Count(MediaKind.Image)));
-        var folder = Assert.Single(library.Root.Children);
+        var folder = Assert.Single(library.Find("0")!.Children);
         Assert.Equal(("Library", MediaKind.Folder, "0"), (folder.Title, folder.Kind, folder.ParentId));
         Assert.Equal(["Photos", "movie", "song"], folder.Children.Select(c => c.Title));
         var movie = folder.Children[1];
@@ -30,7 +30,7 @@ public class LibraryTests
         var updateId = library.SystemUpdateId;
         await library.ScanAsync([]);
         Assert.Equal(updateId + 1, library.SystemUpdateId);
-        Assert.Empty(library.Root.Children);
+        Assert.Empty(library.Find("0")!.Children);
     }
 
     [Fact]

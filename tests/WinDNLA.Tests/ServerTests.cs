@@ -108,7 +108,7 @@ public sealed class ServerTests : IAsyncLifetime
     [Fact]
     public async Task RangedGetGivesThePartWithDlnaHeadersAndUnknownIdGives404()
     {
-        var movie = _library.Root.Children[0].Children[1];
+        var movie = _library.Find("0")!.Children[0].Children[1];
         using var request = new HttpRequestMessage(HttpMethod.Get, $"{BaseUrl}/media/{movie.Id}");
         request.Headers.Range = new RangeHeaderValue(10, 19);
 
@@ -118,7 +118,7 @@ public sealed class ServerTests : IAsyncLifetime
         Assert.Equal(Enumerable.Range(10, 10).Select(i => (byte)i), await response.Content.ReadAsByteArrayAsync());
         Assert.Equal("Streaming", response.Headers.GetValues("transferMode.dlna.org").Single());
         Assert.True(response.Headers.Contains("contentFeatures.dlna.org"));
-        Assert.Equal(HttpStatusCode.NotFound, (await _http.GetAsync($"{BaseUrl}/media/{_library.Root.Children[0].Id}")).StatusCode);
+        Assert.Equal(HttpStatusCode.NotFound, (await _http.GetAsync($"{BaseUrl}/media/{_library.Find("0")!.Children[0].Id}")).StatusCode);
     }
 
     [Fact]
@@ -142,7 +142,6 @@ public sealed class ServerTests : IAsyncLifetime
         var error = await Assert.ThrowsAsync<InvalidOperationException>(second.StartAsync);
 
         Assert.Contains($"Port {_settings.Port} is already in use", error.Message);
-        Assert.False(second.IsRunning);
     }
 
     private XDocument? _lastResponse;

@@ -51,8 +51,6 @@ public sealed class DlnaServer(Settings settings, MediaLibrary library)
     /// <summary>Raised on a server thread for every HTTP request.</summary>
     public event Action<ClientInfo>? ClientSeen;
 
-    public bool IsRunning => _app is not null;
-
     /// <summary>Starts HTTP on all interfaces at the settings' port, then SSDP; a start that fails leaves nothing open.</summary>
     public async Task StartAsync()
     {

@@ -83,8 +83,6 @@ public sealed class MediaLibrary
     private volatile Snapshot _snapshot = new(new() { ["0"] = NewRoot() }, []);
     private int _systemUpdateId;
 
-    public MediaObject Root => _snapshot.Objects["0"];
-
     public IReadOnlyList<ScanLogEntry> Log => _snapshot.Log;
 
     /// <summary>Goes up with each scan.</summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text.Json;
-using System.Text.Json.Serialization;
 
 namespace WinDNLA.App.Services;
 
@@ -10,6 +9,8 @@ namespace WinDNLA.App.Services;
 public sealed class Settings
 {
     private static readonly JsonSerializerOptions JsonOptions = new() { WriteIndented = true };
+
+    private string _filePath = "";
 
     public int Port { get; set; } = 8200;
 
@@ -21,15 +22,12 @@ public sealed class Settings
 
     public int SsdpPort { get; set; } = 1900;
 
-    [JsonIgnore]
-    public string FilePath { get; private set; } = "";
-
     /// <summary>Reads the file; a missing file gives the defaults, saved at once so that the device's UUID is kept.</summary>
     public static Settings Load(string path)
     {
         var exists = File.Exists(path);
         var settings = exists ? JsonSerializer.Deserialize<Settings>(File.ReadAllText(path), JsonOptions) ?? new() : new();
-        settings.FilePath = path;
+        settings._filePath = path;
         if (!exists)
         {
             settings.Save();
@@ -40,7 +38,7 @@ public sealed class Settings
 
     public void Save()
     {
-        Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(FilePath))!);
-        File.WriteAllText(FilePath, JsonSerializer.Serialize(this, JsonOptions));
+        Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(_filePath))!);
+        File.WriteAllText(_filePath, JsonSerializer.Serialize(this, JsonOptions));
     }
 }
