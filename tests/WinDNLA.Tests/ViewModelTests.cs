@@ -66,7 +66,15 @@ public class ViewModelTests
     {
         using var media = new TestMedia();
         var viewModel = new MainViewModel(media.SettingsPath) { Port = 9123 };
+        foreach (var i in Enumerable.Range(0, 2000))
+        {
+            File.WriteAllText(Path.Combine(media.Library, $"clip{i}.mp4"), "");
+        }
+
+        // A folder removed while an earlier, longer scan still runs stays out of the library.
+        var rescan = viewModel.RescanCommand.ExecuteAsync(null);
         await viewModel.RemoveFolderCommand.ExecuteAsync(media.Library);
+        await rescan;
         Assert.Equal((0, 1), (viewModel.VideoCount, viewModel.ScanLog.Count));
 
         await viewModel.AddFolderCommand.ExecuteAsync(Path.Combine(media.Library, "Photos"));

@@ -82,6 +82,8 @@ public sealed class MediaLibrary
 
     private volatile Snapshot _snapshot = new(new() { ["0"] = NewRoot() }, []);
     private int _systemUpdateId;
+    private int _scansStarted;
+    private readonly object _publishing = new();
 
     public IReadOnlyList<ScanLogEntry> Log => _snapshot.Log;
 
@@ -92,14 +94,15 @@ public sealed class MediaLibrary
 
     public int Count(MediaKind kind) => _snapshot.Objects.Values.Count(o => o.Kind == kind);
 
-    /// <summary>Scans the folders off the calling thread, then replaces the library with what it found.</summary>
+    /// <summary>Scans the folders off the calling thread, then replaces the library with what it found, unless a later scan has started.</summary>
     public Task ScanAsync(IEnumerable<string> folders)
     {
         var list = folders.ToList();
-        return Task.Run(() => Scan(list));
+        var scan = Interlocked.Increment(ref _scansStarted);
+        return Task.Run(() => Scan(list, scan));
     }
 
-    private void Scan(List<string> folders)
+    private void Scan(List<string> folders, int scan)
     {
         var objects = new Dictionary<string, MediaObject> { ["0"] = NewRoot() };
         var log = new List<ScanLogEntry>();
@@ -117,8 +120,14 @@ public sealed class MediaLibrary
             }
         }
 
-        _snapshot = new(objects, log);
-        Interlocked.Increment(ref _systemUpdateId);
+        lock (_publishing)
+        {
+            if (scan == _scansStarted)
+            {
+                _snapshot = new(objects, log);
+                Interlocked.Increment(ref _systemUpdateId);
+            }
+        }
     }
 
     private static MediaObject NewRoot() => new() { Id = "0", ParentId = "-1", Title = "WinDNLA", Path = "" };
