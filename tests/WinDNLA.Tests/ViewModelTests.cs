@@ -31,6 +31,10 @@ public class ViewModelTests
             await Task.Delay(200);
             Assert.Equal("127.0.0.1 (TestTV/1.0)", Assert.Single(viewModel.Clients).ToString());
             Assert.Equal(1, uiContext.Posts);
+
+            // The launch's start, when its scan ends after the user has started the server, leaves it running without an error.
+            await viewModel.StartAsync();
+            Assert.Equal((true, ""), (viewModel.IsRunning, viewModel.StatusMessage));
         }
         finally
         {

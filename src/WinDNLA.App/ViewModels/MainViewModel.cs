@@ -64,11 +64,14 @@ public partial class MainViewModel : ObservableObject
     [ObservableProperty]
     public partial int ImageCount { get; private set; }
 
-    /// <summary>What App does at launch: scan the library, then start the server.</summary>
+    /// <summary>What App does at launch: scan the library, then start the server unless the user started it meanwhile.</summary>
     public async Task StartAsync()
     {
         await RescanAsync();
-        await StartServerAsync();
+        if (!IsRunning)
+        {
+            await StartServerAsync();
+        }
     }
 
     public async Task StopAsync()
