@@ -49,6 +49,7 @@ public partial class TaskbarIcon : FrameworkElement, IDisposable
         DependencyProperty.RegisterAttached("ParentTaskbarIcon", typeof(TaskbarIcon), typeof(TaskbarIcon), new PropertyMetadata(null));
 
     private int _leftClicks;
+    private System.Drawing.Icon? _sourceIcon;
 
     public TaskbarIcon()
     {
@@ -138,7 +139,10 @@ public partial class TaskbarIcon : FrameworkElement, IDisposable
         }
     }
 
-    /// <summary>The handle of Icon, else of the icon file behind IconSource (ms-appx:/// is the app's folder).</summary>
+    /// <summary>
+    /// The handle of Icon, else of the icon file behind IconSource (ms-appx:/// is the app's folder), kept loaded
+    /// because the tray icon is shown and updated by this handle, which the icon's finalizer would free.
+    /// </summary>
     private IntPtr IconHandle()
     {
         if (Icon is not null)
@@ -149,7 +153,8 @@ public partial class TaskbarIcon : FrameworkElement, IDisposable
         if (IconSource is BitmapImage { UriSource: { } uri })
         {
             var path = uri.Scheme == "ms-appx" ? Path.Combine(AppContext.BaseDirectory, uri.AbsolutePath.TrimStart('/')) : uri.LocalPath;
-            return new System.Drawing.Icon(path).Handle;
+            _sourceIcon = new System.Drawing.Icon(path);
+            return _sourceIcon.Handle;
         }
 
         return IntPtr.Zero;
