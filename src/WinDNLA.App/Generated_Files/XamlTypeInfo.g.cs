@@ -457,15 +457,12 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
         private void MapAdd_0_XamlControlsResources(object instance, object key, object item)
         {
             global::System.Collections.Generic.IDictionary<object, object> collection = (global::System.Collections.Generic.IDictionary<object, object>) instance;
-            global::System.Object keyValue = key;
-            global::System.Object itemValue = item;
-            collection.Add(keyValue, itemValue);
+            collection.Add(key, item);
         }
         private void VectorAdd_54_IList(object instance, object item)
         {
             global::System.Collections.Generic.ICollection<global::Microsoft.UI.Xaml.Controls.TreeViewNode> collection = (global::System.Collections.Generic.ICollection<global::Microsoft.UI.Xaml.Controls.TreeViewNode>) instance;
-            global::Microsoft.UI.Xaml.Controls.TreeViewNode itemValue = (global::Microsoft.UI.Xaml.Controls.TreeViewNode) item;
-            collection.Add(itemValue);
+            collection.Add((global::Microsoft.UI.Xaml.Controls.TreeViewNode)item);
         }
         
         private Microsoft.UI.Xaml.Markup.IXamlType CreateXamlType(int typeIndex)
@@ -1052,7 +1049,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_0_XamlControlsResources_UseCompactResources(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.XamlControlsResources)instance).UseCompactResources = (global::System.Boolean) ((global::System.Boolean)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.XamlControlsResources)instance).UseCompactResources = (global::System.Boolean)Value;
         }
 
         private object get_1_MicaBackdrop_Kind(object instance)
@@ -1062,7 +1059,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_1_MicaBackdrop_Kind(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Media.MicaBackdrop)instance).Kind = (global::Microsoft.UI.Composition.SystemBackdrops.MicaKind) ((global::Microsoft.UI.Composition.SystemBackdrops.MicaKind)(Value));
+            ((global::Microsoft.UI.Xaml.Media.MicaBackdrop)instance).Kind = (global::Microsoft.UI.Composition.SystemBackdrops.MicaKind)Value;
         }
 
         private object get_2_TaskbarIcon_ToolTipText(object instance)
@@ -1072,7 +1069,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_2_TaskbarIcon_ToolTipText(object instance, object Value)
         {
-            ((global::H.NotifyIcon.TaskbarIcon)instance).ToolTipText = (global::System.String) ((global::System.String)(Value));
+            ((global::H.NotifyIcon.TaskbarIcon)instance).ToolTipText = (global::System.String)Value;
         }
 
         private object get_3_TaskbarIcon_LeftClickCommand(object instance)
@@ -1082,7 +1079,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_3_TaskbarIcon_LeftClickCommand(object instance, object Value)
         {
-            ((global::H.NotifyIcon.TaskbarIcon)instance).LeftClickCommand = (global::System.Windows.Input.ICommand) ((global::System.Windows.Input.ICommand)(Value));
+            ((global::H.NotifyIcon.TaskbarIcon)instance).LeftClickCommand = (global::System.Windows.Input.ICommand)Value;
         }
 
         private object get_4_TaskbarIcon_NoLeftClickDelay(object instance)
@@ -1092,7 +1089,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_4_TaskbarIcon_NoLeftClickDelay(object instance, object Value)
         {
-            ((global::H.NotifyIcon.TaskbarIcon)instance).NoLeftClickDelay = (global::System.Boolean) ((global::System.Boolean)(Value));
+            ((global::H.NotifyIcon.TaskbarIcon)instance).NoLeftClickDelay = (global::System.Boolean)Value;
         }
 
         private object get_5_TaskbarIcon_TrayIcon(object instance)
@@ -1122,7 +1119,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_9_TaskbarIcon_DoubleClickCommand(object instance, object Value)
         {
-            ((global::H.NotifyIcon.TaskbarIcon)instance).DoubleClickCommand = (global::System.Windows.Input.ICommand) ((global::System.Windows.Input.ICommand)(Value));
+            ((global::H.NotifyIcon.TaskbarIcon)instance).DoubleClickCommand = (global::System.Windows.Input.ICommand)Value;
         }
 
         private object get_10_TaskbarIcon_DoubleClickCommandParameter(object instance)
@@ -1132,7 +1129,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_10_TaskbarIcon_DoubleClickCommandParameter(object instance, object Value)
         {
-            ((global::H.NotifyIcon.TaskbarIcon)instance).DoubleClickCommandParameter = (global::System.Object) ((global::System.Object)(Value));
+            ((global::H.NotifyIcon.TaskbarIcon)instance).DoubleClickCommandParameter = Value;
         }
 
         private object get_11_TaskbarIcon_LeftClickCommandParameter(object instance)
@@ -1142,7 +1139,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_11_TaskbarIcon_LeftClickCommandParameter(object instance, object Value)
         {
-            ((global::H.NotifyIcon.TaskbarIcon)instance).LeftClickCommandParameter = (global::System.Object) ((global::System.Object)(Value));
+            ((global::H.NotifyIcon.TaskbarIcon)instance).LeftClickCommandParameter = Value;
         }
 
         private object get_12_TaskbarIcon_RightClickCommand(object instance)
@@ -1152,7 +1149,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_12_TaskbarIcon_RightClickCommand(object instance, object Value)
         {
-            ((global::H.NotifyIcon.TaskbarIcon)instance).RightClickCommand = (global::System.Windows.Input.ICommand) ((global::System.Windows.Input.ICommand)(Value));
+            ((global::H.NotifyIcon.TaskbarIcon)instance).RightClickCommand = (global::System.Windows.Input.ICommand)Value;
         }
 
         private object get_13_TaskbarIcon_RightClickCommandParameter(object instance)
@@ -1162,7 +1159,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_13_TaskbarIcon_RightClickCommandParameter(object instance, object Value)
         {
-            ((global::H.NotifyIcon.TaskbarIcon)instance).RightClickCommandParameter = (global::System.Object) ((global::System.Object)(Value));
+            ((global::H.NotifyIcon.TaskbarIcon)instance).RightClickCommandParameter = Value;
         }
 
         private object get_14_TaskbarIcon_MiddleClickCommand(object instance)
@@ -1172,7 +1169,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_14_TaskbarIcon_MiddleClickCommand(object instance, object Value)
         {
-            ((global::H.NotifyIcon.TaskbarIcon)instance).MiddleClickCommand = (global::System.Windows.Input.ICommand) ((global::System.Windows.Input.ICommand)(Value));
+            ((global::H.NotifyIcon.TaskbarIcon)instance).MiddleClickCommand = (global::System.Windows.Input.ICommand)Value;
         }
 
         private object get_15_TaskbarIcon_MiddleClickCommandParameter(object instance)
@@ -1182,7 +1179,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_15_TaskbarIcon_MiddleClickCommandParameter(object instance, object Value)
         {
-            ((global::H.NotifyIcon.TaskbarIcon)instance).MiddleClickCommandParameter = (global::System.Object) ((global::System.Object)(Value));
+            ((global::H.NotifyIcon.TaskbarIcon)instance).MiddleClickCommandParameter = Value;
         }
 
         private object get_16_TaskbarIcon_MenuActivation(object instance)
@@ -1192,7 +1189,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_16_TaskbarIcon_MenuActivation(object instance, object Value)
         {
-            ((global::H.NotifyIcon.TaskbarIcon)instance).MenuActivation = (global::H.NotifyIcon.Core.PopupActivationMode) ((global::H.NotifyIcon.Core.PopupActivationMode)(Value));
+            ((global::H.NotifyIcon.TaskbarIcon)instance).MenuActivation = (global::H.NotifyIcon.Core.PopupActivationMode)Value;
         }
 
         private object get_17_TaskbarIcon_ContextMenuMode(object instance)
@@ -1202,7 +1199,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_17_TaskbarIcon_ContextMenuMode(object instance, object Value)
         {
-            ((global::H.NotifyIcon.TaskbarIcon)instance).ContextMenuMode = (global::H.NotifyIcon.ContextMenuMode) ((global::H.NotifyIcon.ContextMenuMode)(Value));
+            ((global::H.NotifyIcon.TaskbarIcon)instance).ContextMenuMode = (global::H.NotifyIcon.ContextMenuMode)Value;
         }
 
         private object get_18_TaskbarIcon_IconSource(object instance)
@@ -1212,7 +1209,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_18_TaskbarIcon_IconSource(object instance, object Value)
         {
-            ((global::H.NotifyIcon.TaskbarIcon)instance).IconSource = (global::Microsoft.UI.Xaml.Media.ImageSource) ((global::Microsoft.UI.Xaml.Media.ImageSource)(Value));
+            ((global::H.NotifyIcon.TaskbarIcon)instance).IconSource = (global::Microsoft.UI.Xaml.Media.ImageSource)Value;
         }
 
         private object get_19_TaskbarIcon_PopupActivation(object instance)
@@ -1222,7 +1219,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_19_TaskbarIcon_PopupActivation(object instance, object Value)
         {
-            ((global::H.NotifyIcon.TaskbarIcon)instance).PopupActivation = (global::H.NotifyIcon.Core.PopupActivationMode) ((global::H.NotifyIcon.Core.PopupActivationMode)(Value));
+            ((global::H.NotifyIcon.TaskbarIcon)instance).PopupActivation = (global::H.NotifyIcon.Core.PopupActivationMode)Value;
         }
 
         private object get_20_TaskbarIcon_TrayPopup(object instance)
@@ -1232,7 +1229,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_20_TaskbarIcon_TrayPopup(object instance, object Value)
         {
-            ((global::H.NotifyIcon.TaskbarIcon)instance).TrayPopup = (global::Microsoft.UI.Xaml.UIElement) ((global::Microsoft.UI.Xaml.UIElement)(Value));
+            ((global::H.NotifyIcon.TaskbarIcon)instance).TrayPopup = (global::Microsoft.UI.Xaml.UIElement)Value;
         }
 
         private object get_21_TaskbarIcon_TrayPopupResolved(object instance)
@@ -1247,7 +1244,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_22_TaskbarIcon_PopupPlacement(object instance, object Value)
         {
-            ((global::H.NotifyIcon.TaskbarIcon)instance).PopupPlacement = (global::Microsoft.UI.Xaml.Controls.Primitives.PlacementMode) ((global::Microsoft.UI.Xaml.Controls.Primitives.PlacementMode)(Value));
+            ((global::H.NotifyIcon.TaskbarIcon)instance).PopupPlacement = (global::Microsoft.UI.Xaml.Controls.Primitives.PlacementMode)Value;
         }
 
         private object get_23_TaskbarIcon_PopupOffset(object instance)
@@ -1257,7 +1254,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_23_TaskbarIcon_PopupOffset(object instance, object Value)
         {
-            ((global::H.NotifyIcon.TaskbarIcon)instance).PopupOffset = (global::Microsoft.UI.Xaml.Thickness) ((global::Microsoft.UI.Xaml.Thickness)(Value));
+            ((global::H.NotifyIcon.TaskbarIcon)instance).PopupOffset = (global::Microsoft.UI.Xaml.Thickness)Value;
         }
 
         private object get_24_TaskbarIcon_Id(object instance)
@@ -1267,7 +1264,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_24_TaskbarIcon_Id(object instance, object Value)
         {
-            ((global::H.NotifyIcon.TaskbarIcon)instance).Id = (global::System.Guid) ((global::System.Guid)(Value));
+            ((global::H.NotifyIcon.TaskbarIcon)instance).Id = (global::System.Guid)Value;
         }
 
         private object get_25_TaskbarIcon_CustomName(object instance)
@@ -1277,7 +1274,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_25_TaskbarIcon_CustomName(object instance, object Value)
         {
-            ((global::H.NotifyIcon.TaskbarIcon)instance).CustomName = (global::System.String) ((global::System.String)(Value));
+            ((global::H.NotifyIcon.TaskbarIcon)instance).CustomName = (global::System.String)Value;
         }
 
         private object get_26_TaskbarIcon_Icon(object instance)
@@ -1287,7 +1284,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_26_TaskbarIcon_Icon(object instance, object Value)
         {
-            ((global::H.NotifyIcon.TaskbarIcon)instance).Icon = (global::System.Drawing.Icon) ((global::System.Drawing.Icon)(Value));
+            ((global::H.NotifyIcon.TaskbarIcon)instance).Icon = (global::System.Drawing.Icon)Value;
         }
 
         private object get_27_TaskbarIcon_TrayToolTip(object instance)
@@ -1297,7 +1294,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_27_TaskbarIcon_TrayToolTip(object instance, object Value)
         {
-            ((global::H.NotifyIcon.TaskbarIcon)instance).TrayToolTip = (global::Microsoft.UI.Xaml.UIElement) ((global::Microsoft.UI.Xaml.UIElement)(Value));
+            ((global::H.NotifyIcon.TaskbarIcon)instance).TrayToolTip = (global::Microsoft.UI.Xaml.UIElement)Value;
         }
 
         private object get_28_TaskbarIcon_TrayToolTipResolved(object instance)
@@ -1312,7 +1309,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_29_TaskbarIcon_ParentTaskbarIcon(object instance, object Value)
         {
-            global::H.NotifyIcon.TaskbarIcon.SetParentTaskbarIcon((global::Microsoft.UI.Xaml.DependencyObject)instance, (global::H.NotifyIcon.TaskbarIcon) ((global::H.NotifyIcon.TaskbarIcon)(Value)));
+            global::H.NotifyIcon.TaskbarIcon.SetParentTaskbarIcon((global::Microsoft.UI.Xaml.DependencyObject)instance, (global::H.NotifyIcon.TaskbarIcon)Value);
         }
 
         private object get_30_TitleBar_Content(object instance)
@@ -1322,7 +1319,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_30_TitleBar_Content(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).Content = (global::Microsoft.UI.Xaml.UIElement) ((global::Microsoft.UI.Xaml.UIElement)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).Content = (global::Microsoft.UI.Xaml.UIElement)Value;
         }
 
         private object get_31_TitleBar_Title(object instance)
@@ -1332,7 +1329,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_31_TitleBar_Title(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).Title = (global::System.String) ((global::System.String)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).Title = (global::System.String)Value;
         }
 
         private object get_32_TitleBar_IconSource(object instance)
@@ -1342,7 +1339,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_32_TitleBar_IconSource(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).IconSource = (global::Microsoft.UI.Xaml.Controls.IconSource) ((global::Microsoft.UI.Xaml.Controls.IconSource)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).IconSource = (global::Microsoft.UI.Xaml.Controls.IconSource)Value;
         }
 
         private object get_33_TitleBar_RightHeader(object instance)
@@ -1352,7 +1349,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_33_TitleBar_RightHeader(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).RightHeader = (global::Microsoft.UI.Xaml.UIElement) ((global::Microsoft.UI.Xaml.UIElement)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).RightHeader = (global::Microsoft.UI.Xaml.UIElement)Value;
         }
 
         private object get_34_TitleBar_AutoRefreshDragRegions(object instance)
@@ -1362,7 +1359,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_34_TitleBar_AutoRefreshDragRegions(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).AutoRefreshDragRegions = (global::System.Boolean) ((global::System.Boolean)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).AutoRefreshDragRegions = (global::System.Boolean)Value;
         }
 
         private object get_35_TitleBar_IsBackButtonEnabled(object instance)
@@ -1372,7 +1369,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_35_TitleBar_IsBackButtonEnabled(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).IsBackButtonEnabled = (global::System.Boolean) ((global::System.Boolean)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).IsBackButtonEnabled = (global::System.Boolean)Value;
         }
 
         private object get_36_TitleBar_IsBackButtonVisible(object instance)
@@ -1382,7 +1379,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_36_TitleBar_IsBackButtonVisible(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).IsBackButtonVisible = (global::System.Boolean) ((global::System.Boolean)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).IsBackButtonVisible = (global::System.Boolean)Value;
         }
 
         private object get_37_TitleBar_IsPaneToggleButtonVisible(object instance)
@@ -1392,7 +1389,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_37_TitleBar_IsPaneToggleButtonVisible(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).IsPaneToggleButtonVisible = (global::System.Boolean) ((global::System.Boolean)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).IsPaneToggleButtonVisible = (global::System.Boolean)Value;
         }
 
         private object get_38_TitleBar_LeftHeader(object instance)
@@ -1402,7 +1399,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_38_TitleBar_LeftHeader(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).LeftHeader = (global::Microsoft.UI.Xaml.UIElement) ((global::Microsoft.UI.Xaml.UIElement)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).LeftHeader = (global::Microsoft.UI.Xaml.UIElement)Value;
         }
 
         private object get_39_TitleBar_Subtitle(object instance)
@@ -1412,7 +1409,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_39_TitleBar_Subtitle(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).Subtitle = (global::System.String) ((global::System.String)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.TitleBar)instance).Subtitle = (global::System.String)Value;
         }
 
         private object get_40_TitleBar_TemplateSettings(object instance)
@@ -1427,7 +1424,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_41_TitleBar_IsDragRegion(object instance, object Value)
         {
-            global::Microsoft.UI.Xaml.Controls.TitleBar.SetIsDragRegion((global::Microsoft.UI.Xaml.UIElement)instance, (global::System.Nullable<bool>) ((global::System.Nullable<bool>)(Value)));
+            global::Microsoft.UI.Xaml.Controls.TitleBar.SetIsDragRegion((global::Microsoft.UI.Xaml.UIElement)instance, (global::System.Nullable<bool>)Value);
         }
 
         private object get_42_ProgressRing_IsActive(object instance)
@@ -1437,7 +1434,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_42_ProgressRing_IsActive(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.ProgressRing)instance).IsActive = (global::System.Boolean) ((global::System.Boolean)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.ProgressRing)instance).IsActive = (global::System.Boolean)Value;
         }
 
         private object get_43_ProgressRing_IsIndeterminate(object instance)
@@ -1447,7 +1444,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_43_ProgressRing_IsIndeterminate(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.ProgressRing)instance).IsIndeterminate = (global::System.Boolean) ((global::System.Boolean)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.ProgressRing)instance).IsIndeterminate = (global::System.Boolean)Value;
         }
 
         private object get_44_ProgressRing_Maximum(object instance)
@@ -1457,7 +1454,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_44_ProgressRing_Maximum(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.ProgressRing)instance).Maximum = (global::System.Double) ((global::System.Double)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.ProgressRing)instance).Maximum = (global::System.Double)Value;
         }
 
         private object get_45_ProgressRing_Minimum(object instance)
@@ -1467,7 +1464,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_45_ProgressRing_Minimum(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.ProgressRing)instance).Minimum = (global::System.Double) ((global::System.Double)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.ProgressRing)instance).Minimum = (global::System.Double)Value;
         }
 
         private object get_46_ProgressRing_TemplateSettings(object instance)
@@ -1482,7 +1479,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_47_ProgressRing_Value(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.ProgressRing)instance).Value = (global::System.Double) ((global::System.Double)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.ProgressRing)instance).Value = (global::System.Double)Value;
         }
 
         private object get_48_NumberBox_Value(object instance)
@@ -1492,7 +1489,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_48_NumberBox_Value(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).Value = (global::System.Double) ((global::System.Double)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).Value = (global::System.Double)Value;
         }
 
         private object get_49_NumberBox_Minimum(object instance)
@@ -1502,7 +1499,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_49_NumberBox_Minimum(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).Minimum = (global::System.Double) ((global::System.Double)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).Minimum = (global::System.Double)Value;
         }
 
         private object get_50_NumberBox_Maximum(object instance)
@@ -1512,7 +1509,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_50_NumberBox_Maximum(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).Maximum = (global::System.Double) ((global::System.Double)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).Maximum = (global::System.Double)Value;
         }
 
         private object get_51_NumberBox_SpinButtonPlacementMode(object instance)
@@ -1522,7 +1519,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_51_NumberBox_SpinButtonPlacementMode(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).SpinButtonPlacementMode = (global::Microsoft.UI.Xaml.Controls.NumberBoxSpinButtonPlacementMode) ((global::Microsoft.UI.Xaml.Controls.NumberBoxSpinButtonPlacementMode)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).SpinButtonPlacementMode = (global::Microsoft.UI.Xaml.Controls.NumberBoxSpinButtonPlacementMode)Value;
         }
 
         private object get_52_NumberBox_AcceptsExpression(object instance)
@@ -1532,7 +1529,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_52_NumberBox_AcceptsExpression(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).AcceptsExpression = (global::System.Boolean) ((global::System.Boolean)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).AcceptsExpression = (global::System.Boolean)Value;
         }
 
         private object get_53_NumberBox_Description(object instance)
@@ -1542,7 +1539,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_53_NumberBox_Description(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).Description = (global::System.Object) ((global::System.Object)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).Description = Value;
         }
 
         private object get_54_NumberBox_Header(object instance)
@@ -1552,7 +1549,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_54_NumberBox_Header(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).Header = (global::System.Object) ((global::System.Object)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).Header = Value;
         }
 
         private object get_55_NumberBox_HeaderTemplate(object instance)
@@ -1562,7 +1559,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_55_NumberBox_HeaderTemplate(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).HeaderTemplate = (global::Microsoft.UI.Xaml.DataTemplate) ((global::Microsoft.UI.Xaml.DataTemplate)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).HeaderTemplate = (global::Microsoft.UI.Xaml.DataTemplate)Value;
         }
 
         private object get_56_NumberBox_IsWrapEnabled(object instance)
@@ -1572,7 +1569,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_56_NumberBox_IsWrapEnabled(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).IsWrapEnabled = (global::System.Boolean) ((global::System.Boolean)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).IsWrapEnabled = (global::System.Boolean)Value;
         }
 
         private object get_57_NumberBox_LargeChange(object instance)
@@ -1582,7 +1579,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_57_NumberBox_LargeChange(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).LargeChange = (global::System.Double) ((global::System.Double)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).LargeChange = (global::System.Double)Value;
         }
 
         private object get_58_NumberBox_NumberFormatter(object instance)
@@ -1592,7 +1589,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_58_NumberBox_NumberFormatter(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).NumberFormatter = (global::Windows.Globalization.NumberFormatting.INumberFormatter2) ((global::Windows.Globalization.NumberFormatting.INumberFormatter2)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).NumberFormatter = (global::Windows.Globalization.NumberFormatting.INumberFormatter2)Value;
         }
 
         private object get_59_NumberBox_PlaceholderText(object instance)
@@ -1602,7 +1599,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_59_NumberBox_PlaceholderText(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).PlaceholderText = (global::System.String) ((global::System.String)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).PlaceholderText = (global::System.String)Value;
         }
 
         private object get_60_NumberBox_PreventKeyboardDisplayOnProgrammaticFocus(object instance)
@@ -1612,7 +1609,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_60_NumberBox_PreventKeyboardDisplayOnProgrammaticFocus(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).PreventKeyboardDisplayOnProgrammaticFocus = (global::System.Boolean) ((global::System.Boolean)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).PreventKeyboardDisplayOnProgrammaticFocus = (global::System.Boolean)Value;
         }
 
         private object get_61_NumberBox_SelectionFlyout(object instance)
@@ -1622,7 +1619,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_61_NumberBox_SelectionFlyout(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).SelectionFlyout = (global::Microsoft.UI.Xaml.Controls.Primitives.FlyoutBase) ((global::Microsoft.UI.Xaml.Controls.Primitives.FlyoutBase)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).SelectionFlyout = (global::Microsoft.UI.Xaml.Controls.Primitives.FlyoutBase)Value;
         }
 
         private object get_62_NumberBox_SelectionHighlightColor(object instance)
@@ -1632,7 +1629,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_62_NumberBox_SelectionHighlightColor(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).SelectionHighlightColor = (global::Microsoft.UI.Xaml.Media.SolidColorBrush) ((global::Microsoft.UI.Xaml.Media.SolidColorBrush)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).SelectionHighlightColor = (global::Microsoft.UI.Xaml.Media.SolidColorBrush)Value;
         }
 
         private object get_63_NumberBox_SmallChange(object instance)
@@ -1642,7 +1639,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_63_NumberBox_SmallChange(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).SmallChange = (global::System.Double) ((global::System.Double)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).SmallChange = (global::System.Double)Value;
         }
 
         private object get_64_NumberBox_Text(object instance)
@@ -1652,7 +1649,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_64_NumberBox_Text(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).Text = (global::System.String) ((global::System.String)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).Text = (global::System.String)Value;
         }
 
         private object get_65_NumberBox_TextReadingOrder(object instance)
@@ -1662,7 +1659,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_65_NumberBox_TextReadingOrder(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).TextReadingOrder = (global::Microsoft.UI.Xaml.TextReadingOrder) ((global::Microsoft.UI.Xaml.TextReadingOrder)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).TextReadingOrder = (global::Microsoft.UI.Xaml.TextReadingOrder)Value;
         }
 
         private object get_66_NumberBox_ValidationMode(object instance)
@@ -1672,7 +1669,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_66_NumberBox_ValidationMode(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).ValidationMode = (global::Microsoft.UI.Xaml.Controls.NumberBoxValidationMode) ((global::Microsoft.UI.Xaml.Controls.NumberBoxValidationMode)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).ValidationMode = (global::Microsoft.UI.Xaml.Controls.NumberBoxValidationMode)Value;
         }
 
         private object get_67_ImageIconSource_ImageSource(object instance)
@@ -1682,7 +1679,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_67_ImageIconSource_ImageSource(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.ImageIconSource)instance).ImageSource = (global::Microsoft.UI.Xaml.Media.ImageSource) ((global::Microsoft.UI.Xaml.Media.ImageSource)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.ImageIconSource)instance).ImageSource = (global::Microsoft.UI.Xaml.Media.ImageSource)Value;
         }
 
         private object get_68_MainWindow_ViewModel(object instance)
@@ -1742,7 +1739,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_78_TreeViewNode_Content(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance).Content = (global::System.Object) ((global::System.Object)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance).Content = Value;
         }
 
         private object get_79_TreeViewNode_Depth(object instance)
@@ -1762,7 +1759,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_81_TreeViewNode_HasUnrealizedChildren(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance).HasUnrealizedChildren = (global::System.Boolean) ((global::System.Boolean)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance).HasUnrealizedChildren = (global::System.Boolean)Value;
         }
 
         private object get_82_TreeViewNode_IsExpanded(object instance)
@@ -1772,7 +1769,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private void set_82_TreeViewNode_IsExpanded(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance).IsExpanded = (global::System.Boolean) ((global::System.Boolean)(Value));
+            ((global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance).IsExpanded = (global::System.Boolean)Value;
         }
 
         private object get_83_TreeViewNode_Parent(object instance)
