@@ -1784,7 +1784,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
             {
             case "Microsoft.UI.Xaml.Controls.XamlControlsResources.UseCompactResources":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.XamlControlsResources");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.XamlControlsResources");
                     xamlMember = new XamlMember(this, "UseCompactResources", "Boolean");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_0_XamlControlsResources_UseCompactResources;
@@ -1794,7 +1794,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Media.MicaBackdrop.Kind":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Media.MicaBackdrop");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Media.MicaBackdrop");
                     xamlMember = new XamlMember(this, "Kind", "Microsoft.UI.Composition.SystemBackdrops.MicaKind");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_1_MicaBackdrop_Kind;
@@ -1804,7 +1804,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "H.NotifyIcon.TaskbarIcon.ToolTipText":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
+                    GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
                     xamlMember = new XamlMember(this, "ToolTipText", "String");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_2_TaskbarIcon_ToolTipText;
@@ -1814,7 +1814,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "H.NotifyIcon.TaskbarIcon.LeftClickCommand":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
+                    GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
                     xamlMember = new XamlMember(this, "LeftClickCommand", "System.Windows.Input.ICommand");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_3_TaskbarIcon_LeftClickCommand;
@@ -1824,7 +1824,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "H.NotifyIcon.TaskbarIcon.NoLeftClickDelay":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
+                    GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
                     xamlMember = new XamlMember(this, "NoLeftClickDelay", "Boolean");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_4_TaskbarIcon_NoLeftClickDelay;
@@ -1834,7 +1834,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "H.NotifyIcon.TaskbarIcon.TrayIcon":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
+                    GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
                     xamlMember = new XamlMember(this, "TrayIcon", "H.NotifyIcon.Core.TrayIcon");
                     xamlMember.Getter = get_5_TaskbarIcon_TrayIcon;
                     xamlMember.SetIsReadOnly();
@@ -1843,7 +1843,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "H.NotifyIcon.TaskbarIcon.IsCreated":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
+                    GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
                     xamlMember = new XamlMember(this, "IsCreated", "Boolean");
                     xamlMember.Getter = get_6_TaskbarIcon_IsCreated;
                     xamlMember.SetIsReadOnly();
@@ -1852,7 +1852,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "H.NotifyIcon.TaskbarIcon.IsDisposed":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
+                    GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
                     xamlMember = new XamlMember(this, "IsDisposed", "Boolean");
                     xamlMember.Getter = get_7_TaskbarIcon_IsDisposed;
                     xamlMember.SetIsReadOnly();
@@ -1861,7 +1861,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "H.NotifyIcon.TaskbarIcon.SupportsCustomToolTips":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
+                    GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
                     xamlMember = new XamlMember(this, "SupportsCustomToolTips", "Boolean");
                     xamlMember.Getter = get_8_TaskbarIcon_SupportsCustomToolTips;
                     xamlMember.SetIsReadOnly();
@@ -1870,7 +1870,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "H.NotifyIcon.TaskbarIcon.DoubleClickCommand":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
+                    GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
                     xamlMember = new XamlMember(this, "DoubleClickCommand", "System.Windows.Input.ICommand");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_9_TaskbarIcon_DoubleClickCommand;
@@ -1880,7 +1880,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "H.NotifyIcon.TaskbarIcon.DoubleClickCommandParameter":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
+                    GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
                     xamlMember = new XamlMember(this, "DoubleClickCommandParameter", "Object");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_10_TaskbarIcon_DoubleClickCommandParameter;
@@ -1890,7 +1890,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "H.NotifyIcon.TaskbarIcon.LeftClickCommandParameter":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
+                    GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
                     xamlMember = new XamlMember(this, "LeftClickCommandParameter", "Object");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_11_TaskbarIcon_LeftClickCommandParameter;
@@ -1900,7 +1900,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "H.NotifyIcon.TaskbarIcon.RightClickCommand":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
+                    GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
                     xamlMember = new XamlMember(this, "RightClickCommand", "System.Windows.Input.ICommand");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_12_TaskbarIcon_RightClickCommand;
@@ -1910,7 +1910,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "H.NotifyIcon.TaskbarIcon.RightClickCommandParameter":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
+                    GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
                     xamlMember = new XamlMember(this, "RightClickCommandParameter", "Object");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_13_TaskbarIcon_RightClickCommandParameter;
@@ -1920,7 +1920,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "H.NotifyIcon.TaskbarIcon.MiddleClickCommand":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
+                    GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
                     xamlMember = new XamlMember(this, "MiddleClickCommand", "System.Windows.Input.ICommand");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_14_TaskbarIcon_MiddleClickCommand;
@@ -1930,7 +1930,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "H.NotifyIcon.TaskbarIcon.MiddleClickCommandParameter":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
+                    GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
                     xamlMember = new XamlMember(this, "MiddleClickCommandParameter", "Object");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_15_TaskbarIcon_MiddleClickCommandParameter;
@@ -1940,7 +1940,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "H.NotifyIcon.TaskbarIcon.MenuActivation":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
+                    GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
                     xamlMember = new XamlMember(this, "MenuActivation", "H.NotifyIcon.Core.PopupActivationMode");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_16_TaskbarIcon_MenuActivation;
@@ -1950,7 +1950,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "H.NotifyIcon.TaskbarIcon.ContextMenuMode":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
+                    GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
                     xamlMember = new XamlMember(this, "ContextMenuMode", "H.NotifyIcon.ContextMenuMode");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_17_TaskbarIcon_ContextMenuMode;
@@ -1960,7 +1960,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "H.NotifyIcon.TaskbarIcon.IconSource":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
+                    GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
                     xamlMember = new XamlMember(this, "IconSource", "Microsoft.UI.Xaml.Media.ImageSource");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_18_TaskbarIcon_IconSource;
@@ -1970,7 +1970,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "H.NotifyIcon.TaskbarIcon.PopupActivation":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
+                    GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
                     xamlMember = new XamlMember(this, "PopupActivation", "H.NotifyIcon.Core.PopupActivationMode");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_19_TaskbarIcon_PopupActivation;
@@ -1980,7 +1980,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "H.NotifyIcon.TaskbarIcon.TrayPopup":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
+                    GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
                     xamlMember = new XamlMember(this, "TrayPopup", "Microsoft.UI.Xaml.UIElement");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_20_TaskbarIcon_TrayPopup;
@@ -1990,7 +1990,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "H.NotifyIcon.TaskbarIcon.TrayPopupResolved":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
+                    GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
                     xamlMember = new XamlMember(this, "TrayPopupResolved", "Microsoft.UI.Xaml.Controls.Primitives.Popup");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_21_TaskbarIcon_TrayPopupResolved;
@@ -2000,7 +2000,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "H.NotifyIcon.TaskbarIcon.PopupPlacement":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
+                    GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
                     xamlMember = new XamlMember(this, "PopupPlacement", "Microsoft.UI.Xaml.Controls.Primitives.PlacementMode");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_22_TaskbarIcon_PopupPlacement;
@@ -2010,7 +2010,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "H.NotifyIcon.TaskbarIcon.PopupOffset":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
+                    GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
                     xamlMember = new XamlMember(this, "PopupOffset", "Microsoft.UI.Xaml.Thickness");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_23_TaskbarIcon_PopupOffset;
@@ -2020,7 +2020,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "H.NotifyIcon.TaskbarIcon.Id":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
+                    GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
                     xamlMember = new XamlMember(this, "Id", "Guid");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_24_TaskbarIcon_Id;
@@ -2030,7 +2030,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "H.NotifyIcon.TaskbarIcon.CustomName":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
+                    GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
                     xamlMember = new XamlMember(this, "CustomName", "String");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_25_TaskbarIcon_CustomName;
@@ -2040,7 +2040,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "H.NotifyIcon.TaskbarIcon.Icon":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
+                    GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
                     xamlMember = new XamlMember(this, "Icon", "System.Drawing.Icon");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_26_TaskbarIcon_Icon;
@@ -2050,7 +2050,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "H.NotifyIcon.TaskbarIcon.TrayToolTip":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
+                    GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
                     xamlMember = new XamlMember(this, "TrayToolTip", "Microsoft.UI.Xaml.UIElement");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_27_TaskbarIcon_TrayToolTip;
@@ -2060,7 +2060,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "H.NotifyIcon.TaskbarIcon.TrayToolTipResolved":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
+                    GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
                     xamlMember = new XamlMember(this, "TrayToolTipResolved", "Microsoft.UI.Xaml.Controls.ToolTip");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_28_TaskbarIcon_TrayToolTipResolved;
@@ -2070,7 +2070,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "H.NotifyIcon.TaskbarIcon.ParentTaskbarIcon":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
+                    GetXamlTypeByName("H.NotifyIcon.TaskbarIcon");
                     xamlMember = new XamlMember(this, "ParentTaskbarIcon", "H.NotifyIcon.TaskbarIcon");
                     xamlMember.SetTargetTypeName("Microsoft.UI.Xaml.DependencyObject");
                     xamlMember.SetIsDependencyProperty();
@@ -2082,7 +2082,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.TitleBar.Content":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TitleBar");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TitleBar");
                     xamlMember = new XamlMember(this, "Content", "Microsoft.UI.Xaml.UIElement");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_30_TitleBar_Content;
@@ -2092,7 +2092,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.TitleBar.Title":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TitleBar");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TitleBar");
                     xamlMember = new XamlMember(this, "Title", "String");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_31_TitleBar_Title;
@@ -2102,7 +2102,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.TitleBar.IconSource":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TitleBar");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TitleBar");
                     xamlMember = new XamlMember(this, "IconSource", "Microsoft.UI.Xaml.Controls.IconSource");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_32_TitleBar_IconSource;
@@ -2112,7 +2112,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.TitleBar.RightHeader":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TitleBar");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TitleBar");
                     xamlMember = new XamlMember(this, "RightHeader", "Microsoft.UI.Xaml.UIElement");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_33_TitleBar_RightHeader;
@@ -2122,7 +2122,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.TitleBar.AutoRefreshDragRegions":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TitleBar");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TitleBar");
                     xamlMember = new XamlMember(this, "AutoRefreshDragRegions", "Boolean");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_34_TitleBar_AutoRefreshDragRegions;
@@ -2132,7 +2132,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.TitleBar.IsBackButtonEnabled":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TitleBar");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TitleBar");
                     xamlMember = new XamlMember(this, "IsBackButtonEnabled", "Boolean");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_35_TitleBar_IsBackButtonEnabled;
@@ -2142,7 +2142,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.TitleBar.IsBackButtonVisible":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TitleBar");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TitleBar");
                     xamlMember = new XamlMember(this, "IsBackButtonVisible", "Boolean");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_36_TitleBar_IsBackButtonVisible;
@@ -2152,7 +2152,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.TitleBar.IsPaneToggleButtonVisible":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TitleBar");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TitleBar");
                     xamlMember = new XamlMember(this, "IsPaneToggleButtonVisible", "Boolean");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_37_TitleBar_IsPaneToggleButtonVisible;
@@ -2162,7 +2162,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.TitleBar.LeftHeader":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TitleBar");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TitleBar");
                     xamlMember = new XamlMember(this, "LeftHeader", "Microsoft.UI.Xaml.UIElement");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_38_TitleBar_LeftHeader;
@@ -2172,7 +2172,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.TitleBar.Subtitle":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TitleBar");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TitleBar");
                     xamlMember = new XamlMember(this, "Subtitle", "String");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_39_TitleBar_Subtitle;
@@ -2182,7 +2182,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.TitleBar.TemplateSettings":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TitleBar");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TitleBar");
                     xamlMember = new XamlMember(this, "TemplateSettings", "Microsoft.UI.Xaml.Controls.TitleBarTemplateSettings");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_40_TitleBar_TemplateSettings;
@@ -2192,7 +2192,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.TitleBar.IsDragRegion":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TitleBar");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TitleBar");
                     xamlMember = new XamlMember(this, "IsDragRegion", "System.Nullable`1<Boolean>");
                     xamlMember.SetTargetTypeName("Microsoft.UI.Xaml.UIElement");
                     xamlMember.SetIsDependencyProperty();
@@ -2204,7 +2204,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.ProgressRing.IsActive":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.ProgressRing");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.ProgressRing");
                     xamlMember = new XamlMember(this, "IsActive", "Boolean");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_42_ProgressRing_IsActive;
@@ -2214,7 +2214,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.ProgressRing.IsIndeterminate":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.ProgressRing");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.ProgressRing");
                     xamlMember = new XamlMember(this, "IsIndeterminate", "Boolean");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_43_ProgressRing_IsIndeterminate;
@@ -2224,7 +2224,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.ProgressRing.Maximum":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.ProgressRing");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.ProgressRing");
                     xamlMember = new XamlMember(this, "Maximum", "Double");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_44_ProgressRing_Maximum;
@@ -2234,7 +2234,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.ProgressRing.Minimum":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.ProgressRing");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.ProgressRing");
                     xamlMember = new XamlMember(this, "Minimum", "Double");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_45_ProgressRing_Minimum;
@@ -2244,7 +2244,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.ProgressRing.TemplateSettings":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.ProgressRing");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.ProgressRing");
                     xamlMember = new XamlMember(this, "TemplateSettings", "Microsoft.UI.Xaml.Controls.ProgressRingTemplateSettings");
                     xamlMember.Getter = get_46_ProgressRing_TemplateSettings;
                     xamlMember.SetIsReadOnly();
@@ -2253,7 +2253,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.ProgressRing.Value":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.ProgressRing");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.ProgressRing");
                     xamlMember = new XamlMember(this, "Value", "Double");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_47_ProgressRing_Value;
@@ -2263,7 +2263,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.NumberBox.Value":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
                     xamlMember = new XamlMember(this, "Value", "Double");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_48_NumberBox_Value;
@@ -2273,7 +2273,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.NumberBox.Minimum":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
                     xamlMember = new XamlMember(this, "Minimum", "Double");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_49_NumberBox_Minimum;
@@ -2283,7 +2283,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.NumberBox.Maximum":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
                     xamlMember = new XamlMember(this, "Maximum", "Double");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_50_NumberBox_Maximum;
@@ -2293,7 +2293,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.NumberBox.SpinButtonPlacementMode":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
                     xamlMember = new XamlMember(this, "SpinButtonPlacementMode", "Microsoft.UI.Xaml.Controls.NumberBoxSpinButtonPlacementMode");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_51_NumberBox_SpinButtonPlacementMode;
@@ -2303,7 +2303,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.NumberBox.AcceptsExpression":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
                     xamlMember = new XamlMember(this, "AcceptsExpression", "Boolean");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_52_NumberBox_AcceptsExpression;
@@ -2313,7 +2313,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.NumberBox.Description":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
                     xamlMember = new XamlMember(this, "Description", "Object");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_53_NumberBox_Description;
@@ -2323,7 +2323,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.NumberBox.Header":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
                     xamlMember = new XamlMember(this, "Header", "Object");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_54_NumberBox_Header;
@@ -2333,7 +2333,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.NumberBox.HeaderTemplate":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
                     xamlMember = new XamlMember(this, "HeaderTemplate", "Microsoft.UI.Xaml.DataTemplate");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_55_NumberBox_HeaderTemplate;
@@ -2343,7 +2343,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.NumberBox.IsWrapEnabled":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
                     xamlMember = new XamlMember(this, "IsWrapEnabled", "Boolean");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_56_NumberBox_IsWrapEnabled;
@@ -2353,7 +2353,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.NumberBox.LargeChange":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
                     xamlMember = new XamlMember(this, "LargeChange", "Double");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_57_NumberBox_LargeChange;
@@ -2363,7 +2363,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.NumberBox.NumberFormatter":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
                     xamlMember = new XamlMember(this, "NumberFormatter", "Windows.Globalization.NumberFormatting.INumberFormatter2");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_58_NumberBox_NumberFormatter;
@@ -2373,7 +2373,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.NumberBox.PlaceholderText":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
                     xamlMember = new XamlMember(this, "PlaceholderText", "String");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_59_NumberBox_PlaceholderText;
@@ -2383,7 +2383,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.NumberBox.PreventKeyboardDisplayOnProgrammaticFocus":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
                     xamlMember = new XamlMember(this, "PreventKeyboardDisplayOnProgrammaticFocus", "Boolean");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_60_NumberBox_PreventKeyboardDisplayOnProgrammaticFocus;
@@ -2393,7 +2393,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.NumberBox.SelectionFlyout":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
                     xamlMember = new XamlMember(this, "SelectionFlyout", "Microsoft.UI.Xaml.Controls.Primitives.FlyoutBase");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_61_NumberBox_SelectionFlyout;
@@ -2403,7 +2403,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.NumberBox.SelectionHighlightColor":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
                     xamlMember = new XamlMember(this, "SelectionHighlightColor", "Microsoft.UI.Xaml.Media.SolidColorBrush");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_62_NumberBox_SelectionHighlightColor;
@@ -2413,7 +2413,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.NumberBox.SmallChange":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
                     xamlMember = new XamlMember(this, "SmallChange", "Double");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_63_NumberBox_SmallChange;
@@ -2423,7 +2423,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.NumberBox.Text":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
                     xamlMember = new XamlMember(this, "Text", "String");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_64_NumberBox_Text;
@@ -2433,7 +2433,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.NumberBox.TextReadingOrder":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
                     xamlMember = new XamlMember(this, "TextReadingOrder", "Microsoft.UI.Xaml.TextReadingOrder");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_65_NumberBox_TextReadingOrder;
@@ -2443,7 +2443,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.NumberBox.ValidationMode":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NumberBox");
                     xamlMember = new XamlMember(this, "ValidationMode", "Microsoft.UI.Xaml.Controls.NumberBoxValidationMode");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_66_NumberBox_ValidationMode;
@@ -2453,7 +2453,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.ImageIconSource.ImageSource":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.ImageIconSource");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.ImageIconSource");
                     xamlMember = new XamlMember(this, "ImageSource", "Microsoft.UI.Xaml.Media.ImageSource");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_67_ImageIconSource_ImageSource;
@@ -2463,7 +2463,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "WinDNLA.App.MainWindow.ViewModel":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("WinDNLA.App.MainWindow");
+                    GetXamlTypeByName("WinDNLA.App.MainWindow");
                     xamlMember = new XamlMember(this, "ViewModel", "WinDNLA.App.ViewModels.MainViewModel");
                     xamlMember.Getter = get_68_MainWindow_ViewModel;
                     xamlMember.SetIsReadOnly();
@@ -2472,7 +2472,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "WinDNLA.App.MainWindow.ShowWindowCommand":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("WinDNLA.App.MainWindow");
+                    GetXamlTypeByName("WinDNLA.App.MainWindow");
                     xamlMember = new XamlMember(this, "ShowWindowCommand", "CommunityToolkit.Mvvm.Input.IRelayCommand");
                     xamlMember.Getter = get_69_MainWindow_ShowWindowCommand;
                     xamlMember.SetIsReadOnly();
@@ -2481,7 +2481,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "WinDNLA.App.MainWindow.ExitCommand":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("WinDNLA.App.MainWindow");
+                    GetXamlTypeByName("WinDNLA.App.MainWindow");
                     xamlMember = new XamlMember(this, "ExitCommand", "CommunityToolkit.Mvvm.Input.IRelayCommand");
                     xamlMember.Getter = get_70_MainWindow_ExitCommand;
                     xamlMember.SetIsReadOnly();
@@ -2490,7 +2490,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "WinDNLA.App.MainWindow.ToggleAutostartMenuCommand":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("WinDNLA.App.MainWindow");
+                    GetXamlTypeByName("WinDNLA.App.MainWindow");
                     xamlMember = new XamlMember(this, "ToggleAutostartMenuCommand", "CommunityToolkit.Mvvm.Input.IRelayCommand");
                     xamlMember.Getter = get_71_MainWindow_ToggleAutostartMenuCommand;
                     xamlMember.SetIsReadOnly();
@@ -2499,7 +2499,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "WinDNLA.App.MainWindow.ServerToggleLabel":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("WinDNLA.App.MainWindow");
+                    GetXamlTypeByName("WinDNLA.App.MainWindow");
                     xamlMember = new XamlMember(this, "ServerToggleLabel", "String");
                     xamlMember.Getter = get_72_MainWindow_ServerToggleLabel;
                     xamlMember.SetIsReadOnly();
@@ -2508,7 +2508,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "WinDNLA.App.MainWindow.LibrarySummary":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("WinDNLA.App.MainWindow");
+                    GetXamlTypeByName("WinDNLA.App.MainWindow");
                     xamlMember = new XamlMember(this, "LibrarySummary", "String");
                     xamlMember.Getter = get_73_MainWindow_LibrarySummary;
                     xamlMember.SetIsReadOnly();
@@ -2517,7 +2517,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "WinDNLA.App.MainWindow.ClientsHeader":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("WinDNLA.App.MainWindow");
+                    GetXamlTypeByName("WinDNLA.App.MainWindow");
                     xamlMember = new XamlMember(this, "ClientsHeader", "String");
                     xamlMember.Getter = get_74_MainWindow_ClientsHeader;
                     xamlMember.SetIsReadOnly();
@@ -2526,7 +2526,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "WinDNLA.App.MainWindow.StatusDotBrush":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("WinDNLA.App.MainWindow");
+                    GetXamlTypeByName("WinDNLA.App.MainWindow");
                     xamlMember = new XamlMember(this, "StatusDotBrush", "Microsoft.UI.Xaml.Media.Brush");
                     xamlMember.Getter = get_75_MainWindow_StatusDotBrush;
                     xamlMember.SetIsReadOnly();
@@ -2535,7 +2535,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "WinDNLA.App.ScanLogWindow.ViewModel":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("WinDNLA.App.ScanLogWindow");
+                    GetXamlTypeByName("WinDNLA.App.ScanLogWindow");
                     xamlMember = new XamlMember(this, "ViewModel", "WinDNLA.App.ViewModels.MainViewModel");
                     xamlMember.Getter = get_76_ScanLogWindow_ViewModel;
                     xamlMember.SetIsReadOnly();
@@ -2544,7 +2544,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.TreeViewNode.Children":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TreeViewNode");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TreeViewNode");
                     xamlMember = new XamlMember(this, "Children", "System.Collections.Generic.IList`1<Microsoft.UI.Xaml.Controls.TreeViewNode>");
                     xamlMember.Getter = get_77_TreeViewNode_Children;
                     xamlMember.SetIsReadOnly();
@@ -2553,7 +2553,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.TreeViewNode.Content":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TreeViewNode");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TreeViewNode");
                     xamlMember = new XamlMember(this, "Content", "Object");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_78_TreeViewNode_Content;
@@ -2563,7 +2563,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.TreeViewNode.Depth":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TreeViewNode");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TreeViewNode");
                     xamlMember = new XamlMember(this, "Depth", "Int32");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_79_TreeViewNode_Depth;
@@ -2573,7 +2573,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.TreeViewNode.HasChildren":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TreeViewNode");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TreeViewNode");
                     xamlMember = new XamlMember(this, "HasChildren", "Boolean");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_80_TreeViewNode_HasChildren;
@@ -2583,7 +2583,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.TreeViewNode.HasUnrealizedChildren":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TreeViewNode");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TreeViewNode");
                     xamlMember = new XamlMember(this, "HasUnrealizedChildren", "Boolean");
                     xamlMember.Getter = get_81_TreeViewNode_HasUnrealizedChildren;
                     xamlMember.Setter = set_81_TreeViewNode_HasUnrealizedChildren;
@@ -2592,7 +2592,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.TreeViewNode.IsExpanded":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TreeViewNode");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TreeViewNode");
                     xamlMember = new XamlMember(this, "IsExpanded", "Boolean");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_82_TreeViewNode_IsExpanded;
@@ -2602,7 +2602,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
             case "Microsoft.UI.Xaml.Controls.TreeViewNode.Parent":
                 {
-                    _ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TreeViewNode");
+                    GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TreeViewNode");
                     xamlMember = new XamlMember(this, "Parent", "Microsoft.UI.Xaml.Controls.TreeViewNode");
                     xamlMember.Getter = get_83_TreeViewNode_Parent;
                     xamlMember.SetIsReadOnly();
