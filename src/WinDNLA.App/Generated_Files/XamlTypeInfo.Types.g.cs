@@ -225,8 +225,7 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         public object BoxType<T>(object instance) where T : struct
         {
-            T value = (T)instance;
-            return new global::System.Nullable<T>(value);
+            return new global::System.Nullable<T>((T)instance);
         }
 
         public void AddMemberName(string shortName)
@@ -245,11 +244,11 @@ namespace WinDNLA.App.WinDNLA_App_XamlTypeInfo
 
         private global::Microsoft.UI.Xaml.Markup.IXamlType ElementType(global::System.Type definition, int argument)
         {
-            foreach (global::System.Type face in global::System.Linq.Enumerable.Prepend(UnderlyingType.GetInterfaces(), UnderlyingType))
+            foreach (global::System.Type candidate in global::System.Linq.Enumerable.Prepend(UnderlyingType.GetInterfaces(), UnderlyingType))
             {
-                if (face.IsGenericType && face.GetGenericTypeDefinition() == definition)
+                if (candidate.IsGenericType && candidate.GetGenericTypeDefinition() == definition)
                 {
-                    return _provider.GetXamlTypeByType(face.GetGenericArguments()[argument]);
+                    return _provider.GetXamlTypeByType(candidate.GetGenericArguments()[argument]);
                 }
             }
             return null;
